@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace RALLEFEN.ICS2.ENSModel
+{
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class AdditionsAndDeductionsType {
+        
+        /// <remarks/>
+        public RALLEFEN.ICS2.ENSModel.AmountType amount {get; set;} = new RALLEFEN.ICS2.ENSModel.AmountType();
+    }
+}
