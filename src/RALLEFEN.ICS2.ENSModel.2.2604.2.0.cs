@@ -564,6 +564,70 @@ namespace RALLEFEN.ICS2.ENSModel
         [System.Xml.Serialization.XmlElementAttribute("transportEquipment")]
         public System.Collections.Generic.List<global::RALLEFEN.ICS2.ENSModel.V2.TransportEquipmentIdType> transportEquipment { get; set; }
     }
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class RecommendedHRCMScreeningMethodType : ScreeningMethodType {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class RelatedTransportDocumentType : global::RALLEFEN.ICS2.ENSModel.V2.TransportDocumentType {
+    }
+
+    /// <summary>
+    /// The MRN of a related declaration, written as its "identification" element.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class RelatedMRNType : global::RALLEFEN.ICS2.ENSModel.V2.PreviousDocumentType {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class ActualCustomsOfficeOfFirstEntryType : global::RALLEFEN.ICS2.ENSModel.V2.CustomsOffice {
+    }
+
+    /// <summary>
+    /// The IE3N99 error. Not derived from ErrorType: it adds technicalErrorMessage and its pointer
+    /// starts null.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class ErrorTypeN99 {
+        
+        public string technicalErrorMessage { get; set; }
+        
+        public string description { get; set; }
+        
+        public string validationCode { get; set; }
+        
+        public PointerType pointer { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class ControlType {
+        
+        public ExaminationPlaceType examinationPlace { get; set; }
+        
+        public ControlSubjectType controlSubject { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class ExaminationPlaceType {
+        
+        public string placeOfExamination { get; set; }
+        
+        public string referenceNumber { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
+    public class ControlSubjectType {
+        
+        public ConsignmentMasterLevelTypeN08 consignmentMasterLevel { get; set; }
+    }
 }
 
 #pragma warning restore CS1591
