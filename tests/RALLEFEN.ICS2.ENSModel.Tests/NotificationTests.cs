@@ -1,14 +1,12 @@
-using System.IO;
-using System.Xml.Serialization;
+using System.Linq;
 using Xunit;
+using static RALLEFEN.ICS2.ENSModel.Tests.TestXml;
 
 namespace RALLEFEN.ICS2.ENSModel.Tests
 {
     public class NotificationTests
     {
         const string Ns = "xmlns=\"urn:wco:datamodel:eu:ics2:2\"";
-
-        static T Read<T>(string xml) => (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xml));
 
         [Fact]
         public void ReadsReceivedNotificationsIntoTheirParts()
@@ -53,6 +51,29 @@ namespace RALLEFEN.ICS2.ENSModel.Tests
             Assert.Equal("Missing LRN", error.description);
             Assert.Equal("E1001", error.validationCode);
             Assert.Equal("/IE3F15/LRN", error.pointer.messageElementPath);
+        }
+
+        [Fact]
+        public void ReadsTheRiskAssessmentStatusWithItsWrappedHouseStatuses()
+        {
+            var n12 = Read<IE3N12Type>($@"<IE3N12 {Ns}><functionalReference>FR-12</functionalReference>
+  <preLoadingRiskAssessmentStatus><preLoadingRiskAssessmentStatus>
+    <receptacle><receptacleIdentificationNumber>REC-1</receptacleIdentificationNumber></receptacle>
+    <houseConsignmentStatusInformation><houseConsignmentStatusInformation>
+      <transportDocumentHouseLevel><documentNumber>HAWB-1</documentNumber><type>N741</type></transportDocumentHouseLevel>
+      <houseConsignmentStatus>
+        <houseConsignmentStatus><code>A1</code><referralRequestReference>RR1</referralRequestReference></houseConsignmentStatus>
+        <houseConsignmentStatus><code>A2</code></houseConsignmentStatus>
+      </houseConsignmentStatus>
+    </houseConsignmentStatusInformation></houseConsignmentStatusInformation>
+  </preLoadingRiskAssessmentStatus></preLoadingRiskAssessmentStatus></IE3N12>");
+            Assert.Equal("FR-12", n12.functionalReference);
+            var status = Assert.Single(n12.preLoadingRiskAssessmentStatus);
+            Assert.Equal("REC-1", status.receptacle.receptacleIdentificationNumber);
+            var house = Assert.Single(status.houseConsignmentStatusInformation);
+            Assert.Equal("HAWB-1", house.transportDocumentHouseLevel.documentNumber);
+            Assert.Equal(new[] { "A1", "A2" }, house.houseConsignmentStatus.Select(h => h.code));
+            Assert.Equal("RR1", house.houseConsignmentStatus[0].referralRequestReference);
         }
     }
 }
