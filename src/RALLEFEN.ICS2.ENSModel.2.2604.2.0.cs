@@ -564,6 +564,7 @@ namespace RALLEFEN.ICS2.ENSModel
         [System.Xml.Serialization.XmlElementAttribute("transportEquipment")]
         public System.Collections.Generic.List<global::RALLEFEN.ICS2.ENSModel.V2.TransportEquipmentIdType> transportEquipment { get; set; }
     }
+
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:wco:datamodel:eu:ics2:2")]
     public class RecommendedHRCMScreeningMethodType : ScreeningMethodType {
