@@ -46,7 +46,7 @@ namespace RALLEFEN.ICS2.ENSModel {
         /// </summary>
         private RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDateField = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType()
         {
-            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
 
         public string LRN

@@ -39,7 +39,7 @@ namespace RALLEFEN.ICS2.ENSModel {
         /// documentIssueDate is replaced.
         /// </summary>
         private RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDateField = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType() {
-            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
 
         public string LRN {

@@ -30,12 +30,12 @@ namespace RALLEFEN.ICS2.ENSModel {
         private RALLEFEN.ICS2.ENSModel.V2.CustomsOffice customsOfficeOfFirstEntryField;
 
         /// <summary>
-        /// The timestamp is captured at construction in UTC to whole seconds, and ':' follows the
-        /// current culture's time separator. If a message read from XML has no documentIssueDate,
+        /// The timestamp is captured at construction in UTC to whole seconds, in the invariant
+        /// culture. If a message read from XML has no documentIssueDate,
         /// the value from reading time is kept.
         /// </summary>
         private RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDateField = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType() {
-            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
 
         public string LRN {

@@ -30,10 +30,10 @@ namespace RALLEFEN.ICS2.ENSModel {
 
         /// <summary>
         /// The issue time is set when the object is constructed, not when it is sent. It is taken
-        /// in UTC to whole seconds, with the culture's time separator used for ':'.
+        /// in UTC to whole seconds, in the invariant culture.
         /// </summary>
         private RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDateField = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType() {
-            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
 
         public string LRN {

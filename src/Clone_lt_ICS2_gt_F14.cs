@@ -27,10 +27,10 @@ namespace RALLEFEN.ICS2.ENSModel {
 
         /// <summary>
         /// The issue time is captured at construction in UTC to whole seconds. T and Z are literal
-        /// characters, and ':' follows the current culture's time separator.
+        /// characters, and the invariant culture keeps ':' and the Gregorian year.
         /// </summary>
         private RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDateField = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType() {
-            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
 
         public string LRN {

@@ -42,7 +42,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         /// <remarks/>
         public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType {
-                DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+                DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
             };
     }
 }

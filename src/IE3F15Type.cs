@@ -31,7 +31,7 @@ namespace RALLEFEN.ICS2.ENSModel
         /// suffix, e.g. "2024-03-05T14:07:09Z". An instance built early and serialized later
         /// carries its construction time, not its send time.
         /// </summary>
-        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
 
         /// <summary>
         /// Fixed per filing variant. The F16 and F17 roots set "F16" and "F17" the same way.

@@ -26,7 +26,7 @@ namespace RALLEFEN.ICS2.ENSModel
         /// <summary>
         /// Stamped in UTC when the object is constructed, not when it is serialized.
         /// </summary>
-        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
 
         public string SpecificCircumstanceIndicator { get; set; } = "F16";
 

@@ -27,7 +27,7 @@ namespace RALLEFEN.ICS2.ENSModel
         /// Stamped in UTC when the object is constructed, so a long-lived instance keeps a stale
         /// issue date.
         /// </summary>
-        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
 
         public string SpecificCircumstanceIndicator { get; set; } = "F17";
 

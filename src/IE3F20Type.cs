@@ -34,7 +34,7 @@ namespace RALLEFEN.ICS2.ENSModel
         [System.Xml.Serialization.XmlElementAttribute("hrcmScreeningResults")]
         public List<HrcmScreeningResultsType> hrcmScreeningResults { get; set; }
 
-        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]

@@ -34,6 +34,6 @@ namespace RALLEFEN.ICS2.ENSModel {
         public List<RALLEFEN.ICS2.ENSModel.HrcmScreeningResultsType> hrcmScreeningResults {get; set;}
 
         /// <remarks/>
-        public RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate {get; set;} = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate {get; set;} = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 }

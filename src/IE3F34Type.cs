@@ -37,6 +37,6 @@ namespace RALLEFEN.ICS2.ENSModel {
         public RALLEFEN.ICS2.ENSModel.V2.CustomsOffice customsOfficeOfFirstEntry {get; set;}
         
         /// <remarks/>
-        public RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate {get; set;} = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate {get; set;} = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 }

@@ -58,6 +58,6 @@ namespace RALLEFEN.ICS2.ENSModel {
         public RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate {
             get;
             set;
-        } = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType(){DateTime=System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")};
+        } = new RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType(){DateTime=System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)};
     }
 }

@@ -32,7 +32,7 @@ namespace RALLEFEN.ICS2.ENSModel
         /// and sent later carries the construction time. On deserialisation the incoming value
         /// replaces it.
         /// </summary>
-        public V2.DateTimeContentType documentIssueDate { get; set; } = new V2.DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public V2.DateTimeContentType documentIssueDate { get; set; } = new V2.DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [Serializable()]

@@ -32,7 +32,7 @@ namespace RALLEFEN.ICS2.ENSModel
         /// Set to the UTC time of construction, formatted to whole seconds with a literal Z; an
         /// incoming value overwrites it.
         /// </summary>
-        public V2.DateTimeContentType documentIssueDate { get; set; } = new V2.DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public V2.DateTimeContentType documentIssueDate { get; set; } = new V2.DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [Serializable()]

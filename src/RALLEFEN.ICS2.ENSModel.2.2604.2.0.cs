@@ -160,11 +160,11 @@ namespace RALLEFEN.ICS2.ENSModel
         /// deserialization the constructor runs first and a document value then overwrites it. If
         /// the document has no documentIssueDate, the construction time stays. "T" and "Z" are not
         /// custom format specifiers, so they are copied literally. This makes the "Z" a fixed
-        /// suffix, not a computed offset, which holds because UtcNow is used. ":" is the culture
-        /// time separator, so the output depends on the current culture. Under the invariant
-        /// culture, 14:05:09 UTC renders as "…T14:05:09Z", with whole seconds and no fraction.
+        /// suffix, not a computed offset, which holds because UtcNow is used. The invariant
+        /// culture keeps ":" and the Gregorian year whatever the current culture, so 14:05:09 UTC
+        /// renders as "…T14:05:09Z", with whole seconds and no fraction.
         /// </summary>
-        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [System.SerializableAttribute()]
@@ -190,7 +190,7 @@ namespace RALLEFEN.ICS2.ENSModel
         /// <summary>
         /// Same construction-time stamp as IE3N04. See the note there.
         /// </summary>
-        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [System.SerializableAttribute()]
@@ -222,7 +222,7 @@ namespace RALLEFEN.ICS2.ENSModel
         /// <summary>
         /// Construction-time stamp, overwritten on deserialization when present.
         /// </summary>
-        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [System.SerializableAttribute()]
@@ -402,7 +402,7 @@ namespace RALLEFEN.ICS2.ENSModel
         /// <summary>
         /// Construction-time stamp, as in IE3N04.
         /// </summary>
-        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [System.SerializableAttribute()]
@@ -424,7 +424,7 @@ namespace RALLEFEN.ICS2.ENSModel
         [System.Xml.Serialization.XmlElementAttribute("referralRequestDetails")]
         public System.Collections.Generic.List<ReferralRequestDetailsType> referralRequestDetails { get; set; }
         
-        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [System.SerializableAttribute()]
@@ -448,7 +448,7 @@ namespace RALLEFEN.ICS2.ENSModel
         [System.Xml.Serialization.XmlElementAttribute("referralRequestDetails")]
         public System.Collections.Generic.List<ReferralRequestDetailsTypeN05> referralRequestDetails { get; set; }
         
-        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [System.SerializableAttribute()]
@@ -468,7 +468,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         public global::RALLEFEN.ICS2.ENSModel.V2.CustomsOffice customsOfficeOfFirstEntry { get; set; }
         
-        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType documentIssueDate { get; set; } = new global::RALLEFEN.ICS2.ENSModel.V2.DateTimeContentType { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [System.SerializableAttribute()]

@@ -295,7 +295,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         private V2.DateTimeContentType documentIssueDateField = new V2.DateTimeContentType()
         {
-            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
         
         private System.Collections.Generic.List<ConsignmentHouseLevelType103> consignmentMasterLevelField;
@@ -546,7 +546,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         private V2.DateTimeContentType documentIssueDateField = new V2.DateTimeContentType()
         {
-            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
         
         private System.Collections.Generic.List<ConsignmentHouseLevelType105> consignmentMasterLevelField;
@@ -825,7 +825,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         private V2.DateTimeContentType documentIssueDateField = new V2.DateTimeContentType()
         {
-            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
         
         private System.Collections.Generic.List<ConsignmentHouseLevelType89> consignmentMasterLevelField;
@@ -980,7 +980,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         private V2.DateTimeContentType documentIssueDateField = new V2.DateTimeContentType()
         {
-            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
         
         private V2.CustomsOffice customsOfficeOfFirstEntryField;
@@ -1157,7 +1157,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         private V2.DateTimeContentType documentIssueDateField = new V2.DateTimeContentType()
         {
-            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
         
         private System.Collections.Generic.List<HrcmScreeningResultsType09> hrcmScreeningResultsField;
@@ -1642,7 +1642,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         private V2.DateTimeContentType documentIssueDateField = new V2.DateTimeContentType()
         {
-            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
         
         private V2.CustomsOffice customsOfficeOfFirstEntryField;
@@ -1809,7 +1809,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         private V2.DateTimeContentType documentIssueDateField = new V2.DateTimeContentType()
         {
-            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
         
         private V2.CustomsOffice customsOfficeOfFirstEntryField;
@@ -2239,7 +2239,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         private V2.DateTimeContentType documentIssueDateField = new V2.DateTimeContentType()
         {
-            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
         
         private V2.CustomsOffice customsOfficeOfFirstEntryField;
@@ -2406,7 +2406,7 @@ namespace RALLEFEN.ICS2.ENSModel
         
         private V2.DateTimeContentType documentIssueDateField = new V2.DateTimeContentType()
         {
-            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ")
+            DateTime = System.DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture)
         };
         
         private System.Collections.Generic.List<ConsignmentHouseLevelType99> consignmentMasterLevelField;

@@ -275,8 +275,8 @@ namespace RALLEFEN.ICS2.ENSModel.V3
         public string cusCode { get; set; }
         public CommodityCodeType commodityCode { get; set; }
         /// <summary>
-        /// Items are DangerousGood, which has no XmlType attribute, so it serialises in the default
-        /// namespace used by the serializer rather than ics2:3.
+        /// Items are DangerousGood, which has no XmlType attribute, so its UNNumber takes the ics2:3
+        /// namespace of the dangerousGoods element around it.
         /// </summary>
         [XmlElement("dangerousGoods")]
         public System.Collections.Generic.List<DangerousGood> dangerousGoods { get; set; }
@@ -430,7 +430,7 @@ namespace RALLEFEN.ICS2.ENSModel.V3
         /// <summary>
         /// Stamped in UTC at construction, to whole seconds with a literal Z.
         /// </summary>
-        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     [Serializable()]
@@ -453,7 +453,7 @@ namespace RALLEFEN.ICS2.ENSModel.V3
 
         public PartyType declarant { get; set; }
 
-        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ") };
+        public DateTimeContentType documentIssueDate { get; set; } = new DateTimeContentType() { DateTime = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture) };
 
         /// <summary>
         /// Defaults to "F17" for every new filing; a deserialised value replaces it.

@@ -16,7 +16,9 @@ namespace RALLEFEN.ICS2.ENSModel.Tests
         public void DocumentIssueDateIsStampedAtConstructionUnlessTheDocumentCarriesOne()
         {
             var culture = CultureInfo.CurrentCulture;
-            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            var buddhistWithDots = (CultureInfo)new CultureInfo("th-TH").Clone();
+            buddhistWithDots.DateTimeFormat.TimeSeparator = ".";
+            CultureInfo.CurrentCulture = buddhistWithDots;
             try
             {
                 var before = DateTime.UtcNow;
@@ -26,6 +28,14 @@ namespace RALLEFEN.ICS2.ENSModel.Tests
                 var issued = DateTime.ParseExact(stamp, "yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture,
                     DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
                 Assert.InRange(issued, before.AddTicks(-(before.Ticks % TimeSpan.TicksPerSecond)), after);
+                var stamped = typeof(ENSMessage).Assembly.GetTypes().Where(t => t.GetProperty("documentIssueDate") != null)
+                    .Select(t => t.GetProperty("documentIssueDate").GetValue(Activator.CreateInstance(t))).Where(date => date != null);
+                foreach (var date in stamped)
+                {
+                    stamp = (string)date.GetType().GetProperty("DateTime").GetValue(date);
+                    Assert.Matches(Stamp, stamp);
+                    Assert.InRange(int.Parse(stamp.Substring(0, 4)), before.Year, after.Year);
+                }
 
                 var received = Read<IE3Q01Type>(@"<IE3Q01 xmlns=""urn:wco:datamodel:eu:ics2:2""><MRN>M1</MRN>
   <documentIssueDate><DateTime>2025-01-02T03:04:05Z</DateTime></documentIssueDate></IE3Q01>");
