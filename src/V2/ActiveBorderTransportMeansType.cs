@@ -17,7 +17,7 @@ public class ActiveBorderTransportMeansType {
     /// Defaults to "10", which is CL750Enum.IMO. Set it explicitly for non-sea transport, for
     /// example "41" for aircraft registration.
     /// </summary>
-    private string typeOfIdentificationField  = "10";
+    private string typeOfIdentificationField  = CL750Enum.IMO;
     
     private string typeOfMeansOfTransportField;
     

@@ -137,7 +137,7 @@ namespace RALLEFEN.ICS2.ENSModel.V3
         /// Defaults to "10" for every instance; an incoming value replaces it, and clearing it
         /// needs an explicit null.
         /// </summary>
-        public string typeOfIdentification { get; set; } = "10";
+        public string typeOfIdentification { get; set; } = CL750Enum.IMO;
     }
 
     [Serializable()]
