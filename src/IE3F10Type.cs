@@ -175,7 +175,7 @@ namespace RALLEFEN.ICS2.ENSModel {
         /// even when nothing has been filled in. Code reading consignmentMasterLevel can skip a
         /// null check unless a caller has assigned null.
         /// </summary>
-        public IE3F10Type() : base()
+        public IE3F10Type()
         {
             this.customsOfficeOfFirstEntry = new RALLEFEN.ICS2.ENSModel.V2.CustomsOffice();
             this.consignmentMasterLevel = new ConsignmentMasterLevelTypeF10();
@@ -253,7 +253,7 @@ namespace RALLEFEN.ICS2.ENSModel {
         /// These pre-created children are always serialized, even when empty. Carrier,
         /// placeOfLoading and placeOfUnloading start as null and are omitted until they are set.
         /// </summary>
-        public ConsignmentMasterLevelTypeF10() : base()
+        public ConsignmentMasterLevelTypeF10()
         {
             this.transportDocumentMasterLevel = new RALLEFEN.ICS2.ENSModel.V2.TransportDocumentType();
             this.consignmentHouseLevel = new ConsignmentStraightBillOfLading();

@@ -137,7 +137,7 @@ namespace RALLEFEN.ICS2.ENSModel {
         /// activeBorderTransportMeans element is serialized even when no transport means has been
         /// set.
         /// </summary>
-        public IE3F11Type() : base() {
+        public IE3F11Type() {
             this.customsOfficeOfFirstEntry = new RALLEFEN.ICS2.ENSModel.V2.CustomsOffice();
             this.consignmentMasterLevel = new ConsignmentMasterLevelTypeF11();
             this.activeBorderTransportMeans = new RALLEFEN.ICS2.ENSModel.V2.ActiveBorderTransportMeansType();
